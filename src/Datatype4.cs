@@ -29,4 +29,60 @@ namespace net.fenmedex.psis {
         
         AuthnContextDeclRef,
     }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(IncludeInSchema=false, Namespace="http://www.w3.org/2000/09/xmldsig#")]
+    public enum ItemsChoiceType1 {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("##any:")]
+        Item,
+        
+        KeyName,
+        
+        KeyValue,
+        
+        MgmtData,
+        
+        PGPData,
+        
+        RetrievalMethod,
+        
+        SPKIData,
+        
+        X509Data,
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(IncludeInSchema=false, Namespace="http://www.w3.org/2001/04/xmlenc#")]
+    public enum ItemsChoiceType3 {
+        
+        DataReference,
+        
+        KeyReference,
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(IncludeInSchema=false, Namespace="urn:oasis:names:tc:SAML:2.0:assertion")]
+    public enum ItemsChoiceType4 {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("##any:")]
+        Item,
+        
+        Assertion,
+        
+        AssertionIDRef,
+        
+        AssertionURIRef,
+        
+        EncryptedAssertion,
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(IncludeInSchema=false, Namespace="urn:oasis:names:tc:SAML:2.0:assertion")]
+    public enum ItemsChoiceType5 {
+        
+        Assertion,
+        
+        AssertionIDRef,
+        
+        AssertionURIRef,
+        
+        EncryptedAssertion,
+    }
 }

@@ -132,4 +132,16 @@ namespace net.fenmedex.psis {
         /// <remarks/>
         OIDAsURN,
     }
+    
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:oasis:names:tc:dss:1.0:core:schema", IncludeInSchema=false)]
+    public enum ItemChoiceType3 {
+        
+        /// <remarks/>
+        XPathAfter,
+        
+        /// <remarks/>
+        XPathFirstChildOf,
+    }
 }

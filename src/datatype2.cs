@@ -51,4 +51,8 @@ namespace net.fenmedex.psis {
         [System.Xml.Serialization.XmlArrayItemAttribute("Transform", Namespace="http://www.w3.org/2000/09/xmldsig#", IsNullable=false)]
         public TransformType[] Transforms;
     }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:oasis:names:tc:dss:1.0:profiles:XSS")]
+    public class ResponseSignature {
+    }
 }

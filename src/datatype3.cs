@@ -118,4 +118,145 @@ namespace net.fenmedex.psis {
         
         Indeterminate,
     }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:oasis:names:tc:dss:1.0:core:schema")]
+    public class SignRequest : RequestBaseType {
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:oasis:names:tc:dss:1.0:core:schema")]
+    public class VerifyRequest : RequestBaseType {
+        
+        public SignatureObject SignatureObject;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:oasis:names:tc:dss:1.0:core:schema")]
+    public class SignResponse : ResponseBaseType {
+        
+        public SignatureObject SignatureObject;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:oasis:names:tc:dss:1.0:core:schema")]
+    public class VerifyResponse : ResponseBaseType {
+    }
+    
+    /// <summary>
+    /// Carries the signature that a SignResponse returns and that a VerifyRequest sends back.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:oasis:names:tc:dss:1.0:core:schema")]
+    public class SignatureObject {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
+        public SignatureType Signature;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="IDREFS")]
+        public string SchemaRefs;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:oasis:names:tc:dss:1.0:core:schema")]
+    public class Result {
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="anyURI")]
+        public string ResultMajor;
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="anyURI")]
+        public string ResultMinor;
+        
+        public InternationalStringType ResultMessage;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:oasis:names:tc:dss:1.0:core:schema")]
+    public class InternationalStringType {
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="http://www.w3.org/XML/1998/namespace")]
+        public string lang;
+        
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:oasis:names:tc:dss:1.0:core:schema")]
+    public class AnyType {
+        
+        [System.Xml.Serialization.XmlAnyElementAttribute()]
+        public System.Xml.XmlElement[] Any;
+        
+        [System.Xml.Serialization.XmlAnyAttributeAttribute()]
+        public System.Xml.XmlAttribute[] AnyAttr;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:oasis:names:tc:dss:1.0:core:schema")]
+    public class Base64Data {
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string MimeType;
+        
+        [System.Xml.Serialization.XmlTextAttribute(DataType="base64Binary")]
+        public byte[] Value;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:oasis:names:tc:dss:1.0:core:schema")]
+    public class DocumentHash : DocumentBaseType {
+        
+        [System.Xml.Serialization.XmlArrayAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("Transform", Namespace="http://www.w3.org/2000/09/xmldsig#", IsNullable=false)]
+        public TransformType[] Transforms;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
+        public DigestMethodType DigestMethod;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#", DataType="base64Binary")]
+        public byte[] DigestValue;
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:oasis:names:tc:dss:1.0:core:schema")]
+    public class TransformedData : DocumentBaseType {
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:oasis:names:tc:dss:1.0:core:schema")]
+    public class AdditionalKeyInfo {
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:oasis:names:tc:dss:1.0:core:schema")]
+    public class ClaimedIdentity {
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:oasis:names:tc:dss:1.0:core:schema")]
+    public class Properties {
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:oasis:names:tc:dss:1.0:core:schema")]
+    public class SignedReference {
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:oasis:names:tc:dss:1.0:core:schema")]
+    public class ReturnTransformedDocument {
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:oasis:names:tc:dss:1.0:core:schema")]
+    public class ReturnUpdatedSignature {
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:oasis:names:tc:dss:1.0:core:schema")]
+    public class AddTimestamp {
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:oasis:names:tc:dss:1.0:core:schema")]
+    public class TransformedDocument {
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:oasis:names:tc:dss:1.0:core:schema")]
+    public class DocumentWithSignature {
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:oasis:names:tc:dss:1.0:core:schema")]
+    public class ManifestResult {
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:oasis:names:tc:dss:1.0:core:schema")]
+    public class SigningTime {
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:oasis:names:tc:dss:1.0:core:schema")]
+    public class UpdatedSignature {
+    }
 }

@@ -851,4 +851,134 @@ namespace net.fenmedex.psis {
     
     public string CountryName;
   }
+  
+  [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://uri.etsi.org/02231/v1.0bis-2005-04#")]
+  public class PostalAddressType {
+  }
+  
+  [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://uri.etsi.org/02231/v1.0bis-2005-04#")]
+  public class InternationalNamesTypeName {
+  }
+  
+  [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
+  public class SignedInfoType {
+    
+    public CanonicalizationMethodType CanonicalizationMethod;
+    
+    public SignatureMethodType SignatureMethod;
+    
+    [System.Xml.Serialization.XmlElementAttribute("Reference")]
+    public ReferenceType[] Reference;
+    
+    [System.Xml.Serialization.XmlAttributeAttribute(DataType="ID")]
+    public string Id;
+  }
+  
+  [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
+  public class CanonicalizationMethodType {
+    
+    [System.Xml.Serialization.XmlTextAttribute()]
+    [System.Xml.Serialization.XmlAnyElementAttribute()]
+    public System.Xml.XmlNode[] Any;
+    
+    [System.Xml.Serialization.XmlAttributeAttribute(DataType="anyURI")]
+    public string Algorithm;
+  }
+  
+  [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
+  public class SignatureMethodType {
+    
+    [System.Xml.Serialization.XmlTextAttribute()]
+    [System.Xml.Serialization.XmlAnyElementAttribute()]
+    public System.Xml.XmlNode[] Any;
+    
+    [System.Xml.Serialization.XmlAttributeAttribute(DataType="anyURI")]
+    public string Algorithm;
+  }
+  
+  [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
+  public class DigestMethodType {
+    
+    [System.Xml.Serialization.XmlTextAttribute()]
+    [System.Xml.Serialization.XmlAnyElementAttribute()]
+    public System.Xml.XmlNode[] Any;
+    
+    [System.Xml.Serialization.XmlAttributeAttribute(DataType="anyURI")]
+    public string Algorithm;
+  }
+  
+  [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
+  public class SignatureValueType {
+    
+    [System.Xml.Serialization.XmlAttributeAttribute(DataType="ID")]
+    public string Id;
+    
+    [System.Xml.Serialization.XmlTextAttribute(DataType="base64Binary")]
+    public byte[] Value;
+  }
+  
+  [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
+  public class TransformType {
+    
+    [System.Xml.Serialization.XmlAnyElementAttribute()]
+    [System.Xml.Serialization.XmlElementAttribute("XPath", typeof(string))]
+    public object[] Items;
+    
+    [System.Xml.Serialization.XmlTextAttribute()]
+    public string[] Text;
+    
+    [System.Xml.Serialization.XmlAttributeAttribute(DataType="anyURI")]
+    public string Algorithm;
+  }
+  
+  [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
+  public class KeyValueType {
+    
+    /// <summary>
+    /// A DSAKeyValueType is written as DSAKeyValue; any other key value, such as RSAKeyValue, is
+    /// kept as a raw XmlElement.
+    /// </summary>
+    [System.Xml.Serialization.XmlElementAttribute("DSAKeyValue", typeof(DSAKeyValueType))]
+    [System.Xml.Serialization.XmlAnyElementAttribute()]
+    public object Item;
+    
+    [System.Xml.Serialization.XmlTextAttribute()]
+    public string[] Text;
+  }
+  
+  [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
+  public class ManifestType {
+  }
+  
+  [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
+  public class SignaturePropertiesType {
+  }
+  
+  [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
+  public class X509DataType {
+  }
+  
+  [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
+  public class PGPDataType {
+  }
+  
+  [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
+  public class RetrievalMethodType {
+  }
+  
+  [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
+  public class SPKIDataType {
+  }
+  
+  [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
+  public class X509IssuerSerialType {
+  }
+  
+  [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://uri.etsi.org/01903/v1.2.2#")]
+  public class DigestAlgAndValueType {
+  }
+  
+  [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://uri.etsi.org/01903/v1.2.2#")]
+  public class CounterSignatureType {
+  }
 }
