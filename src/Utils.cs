@@ -13,7 +13,7 @@ namespace net.fenmedex.psis
 		
 		public XmlElement XMLFile(string file){
 			// The file must already exist, because FileMode.Open throws otherwise.
-			using (FileStream fs = new FileStream(file, FileMode.Open)){
+			using (FileStream fs = new FileStream(file, FileMode.Open, FileAccess.Read)){
 				XmlDocument doc = new XmlDocument();
 				// With no resolver, no external DTDs or entities are fetched while loading.
 				doc.XmlResolver = null;

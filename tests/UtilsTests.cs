@@ -31,6 +31,8 @@ public class UtilsTests
 	{
 		string path = TempFile("<?xml version=\"1.0\"?>\n<order id=\"1\">\n  <item>Apples</item>\n</order>\n");
 		Assert.Equal("<order id=\"1\">\n  <item>Apples</item>\n</order>", utils.XMLFile(path).OuterXml);
+		using (new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.Read))
+			Assert.Equal("order", utils.XMLFile(path).Name);
 	}
 
 	[Fact]
