@@ -26,15 +26,15 @@ namespace net.fenmedex.psis
 		}
 		
 		public byte[] Base64File(string file){
-			StreamReader file1 = new StreamReader(file);
+			StreamReader reader = new StreamReader(file);
 			string line = "";
 			string encoded = "";
 			// ReadLine drops line breaks, so wrapped Base64 is joined into one string before
 			// decoding.
-			while ((line = file1.ReadLine()) != null){
+			while ((line = reader.ReadLine()) != null){
 				encoded += line;
 			}
-			file1.Close();
+			reader.Close();
 			return Base64Decode(encoded);
 		}
 		
