@@ -40,8 +40,7 @@ namespace net.fenmedex.psis
 		
 		public byte[] Base64Decode(string data){
 			try{
-				byte[] todecode_byte = Convert.FromBase64String(data);
-				return todecode_byte;
+				return Convert.FromBase64String(data);
 			}catch(Exception e){
 				// Any decode failure, including null input or bad length, surfaces as a plain
 				// Exception whose message starts with this prefix.
@@ -54,10 +53,9 @@ namespace net.fenmedex.psis
 		}
 		
 		public string MessageToString(object Object){
-			XmlSerializer ser = null;
 			MemoryStream requestMem = new MemoryStream();
 			// Throws NullReferenceException on a null argument.
-			ser= new XmlSerializer(Object.GetType());
+			XmlSerializer ser = new XmlSerializer(Object.GetType());
 			ser.Serialize(requestMem, Object);
 			// GetBuffer returns the whole internal buffer, which can be longer than the data.
 			// Reading only Length bytes avoids trailing zero bytes.
